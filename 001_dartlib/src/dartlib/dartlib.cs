@@ -15,6 +15,14 @@ public sealed class dartlib_pkg {
    @object.Image = ((System.Drawing.Image)img);
   }
 
+  public static void set_name (System.Windows.Forms.TextBox @object,string filename,int line){
+   // The box takes the name on the given line of the file, counted from 1. Where the file or that
+   // line is missing, the box keeps its text.
+   if (!System.IO.File.Exists (filename)) return;
+   string[] names = System.IO.File.ReadAllLines (filename);
+   if (line <= names.Length) @object.Text = names[checked(line - 1)];
+  }
+
   public static void apply_score (int cur_score,int dart_score,bool @double,dartlib.integertype new_score,dartlib.stringtype comment){
    bool Double = @double;
    // A dart counts as a finish only when it is a double and leaves exactly zero. For example, 40
