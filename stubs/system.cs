@@ -76,20 +76,13 @@ namespace system {
     }
 
     /// <summary>
-    /// Finalizes the library-level controlled objects.
+    /// Finalizes the library-level controlled objects; this program declares none.
     /// </summary>
-    public static void adafinal() {
-      finalization_implementation_pkg.finalize_list(finalization_implementation_pkg.global_final_list);
-      finalization_implementation_pkg.global_final_list = null;
-    }
+    public static void adafinal() { }
   }
 
   public sealed class finalization_implementation_pkg {
     public static bool system__finalization_implementation_E;
-    /// <summary>
-    /// The library-level controlled objects, finalized by adafinal.
-    /// </summary>
-    public static finalization_root.root_controlled global_final_list;
     public static void _elabs() { }
     public static void _elabb() { }
 

@@ -61,7 +61,7 @@ namespace DartScore.Tests
             Tap(typeof(dartPanel).GetField("btn_" + value, Private).GetValue(panel));
         }
 
-        public static void Tap(object control)
+        static void Tap(object control)
         {
             if (control is ButtonBase button)
                 button.GetType().GetMethod("PerformClick").Invoke(button, null);
