@@ -100,8 +100,7 @@ namespace ada.strings {
     /// Default initialisation of a new unbounded string: no characters.
     /// </summary>
     public static void unbounded_stringIP(unbounded.unbounded_string _init, bool _master) {
-      _init.reference = new byte[0];
-      _init.last = 0;
+      unbounded.unbounded_string.__n7acba2178b7960ab610deea9(_init);
     }
   }
 }
