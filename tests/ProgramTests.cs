@@ -76,6 +76,10 @@ namespace DartScore.Tests
                 Assert.Equal("Carol: d20", d["txt_remain"]);
                 Assert.Equal(Color.LightCoral, d.Get<TextBox>("txt_Name3").BackColor);
                 Assert.Equal(Back_Color, d.Get<TextBox>("txt_Name1").BackColor);
+
+                d["txt_score1"] = "";
+                d.Click("rad_sel1");
+                Assert.Equal("", d["txt_remain"]);
             }
         }
 
@@ -87,6 +91,12 @@ namespace DartScore.Tests
                 var note = d.Get<Notification>("not_message");
                 d.Click("rad_sel2");
                 d.Throw("20");
+                d["txt_score2"] = "abc";
+                var asked = FormDriver.Answering("OK", () => d.Click("btn_apply"));
+                Assert.Equal(new[] { "DartScore - Note" }, asked);
+                Assert.Equal("abc", d["txt_score2"]);
+                Assert.False(d.Get<MenuItem>("mnu_Undo").Enabled);
+
                 d["txt_score2"] = "21";
                 d.Click("btn_apply");
                 Assert.Equal("21", d["txt_score2"]);
@@ -119,6 +129,11 @@ namespace DartScore.Tests
                 d.Throw("20");
                 d["txt_score4"] = "100";
                 d.Click("btn_apply");
+                d["txt_score4"] = "";
+                var asked = FormDriver.Answering("OK", () => d.Click("mnu_Undo"));
+                Assert.Equal(new[] { "DartScore - Note" }, asked);
+                Assert.True(d.Get<MenuItem>("mnu_Undo").Enabled);
+                d["txt_score4"] = "80";
                 d.Click("mnu_Undo");
                 Assert.Equal("100", d["txt_score4"]);
                 Assert.Equal("Dave: s10, dbull, d20", d["txt_remain"]);

@@ -87,35 +87,42 @@ namespace DartScore
             txt_Name2.BackColor = Back_Color;
             txt_Name3.BackColor = Back_Color;
             txt_Name4.BackColor = Back_Color;
-            if (rad_sel1.Checked)
+            try
             {
-                txt_Name1.BackColor = Color.LightCoral;
-                // Convert.ToInt32 throws if the score box holds text that is not a number, since
-                // the user can edit it directly.
-                txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score1.Text));
-                txt_remain.Text = txt_Name1.Text + ": " + txt.value;
-            }
-            else
-                if (rad_sel2.Checked)
+                if (rad_sel1.Checked)
                 {
-                    txt_Name2.BackColor = Color.LightCoral;
-                    txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score2.Text));
-                    txt_remain.Text = txt_Name2.Text + ": " + txt.value;
+                    txt_Name1.BackColor = Color.LightCoral;
+                    // The score box can be edited directly, so its text may be no number; then
+                    // no hint is shown.
+                    txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score1.Text));
+                    txt_remain.Text = txt_Name1.Text + ": " + txt.value;
                 }
                 else
-                    if (rad_sel3.Checked)
+                    if (rad_sel2.Checked)
                     {
-                        txt_Name3.BackColor = Color.LightCoral;
-                        txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score3.Text));
-                        txt_remain.Text = txt_Name3.Text + ": " + txt.value;
+                        txt_Name2.BackColor = Color.LightCoral;
+                        txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score2.Text));
+                        txt_remain.Text = txt_Name2.Text + ": " + txt.value;
                     }
                     else
-                        if (rad_sel4.Checked)
+                        if (rad_sel3.Checked)
                         {
-                            txt_Name4.BackColor = Color.LightCoral;
-                            txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score4.Text));
-                            txt_remain.Text = txt_Name4.Text + ": " + txt.value;
+                            txt_Name3.BackColor = Color.LightCoral;
+                            txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score3.Text));
+                            txt_remain.Text = txt_Name3.Text + ": " + txt.value;
                         }
+                        else
+                            if (rad_sel4.Checked)
+                            {
+                                txt_Name4.BackColor = Color.LightCoral;
+                                txt = dartlib_pkg.calculate_remain(Convert.ToInt32(txt_score4.Text));
+                                txt_remain.Text = txt_Name4.Text + ": " + txt.value;
+                            }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                txt_remain.Text = "";
+            }
         }
 
         private void rad_single_CheckedChanged(object sender, EventArgs e)
@@ -144,29 +151,39 @@ namespace DartScore
         {
             dartlib.integertype out_score = new dartlib.integertype();
             dartlib.stringtype txt = new dartlib.stringtype();
-            if (rad_sel1.Checked)
+            try
             {
-                dartlib_pkg.apply_score(Convert.ToInt32(txt_score1.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                txt_score1.Text = Convert.ToString(out_score.value);
-            }
-            else
-                if (rad_sel2.Checked)
+                if (rad_sel1.Checked)
                 {
-                    dartlib_pkg.apply_score(Convert.ToInt32(txt_score2.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                    txt_score2.Text = Convert.ToString(out_score.value);
+                    dartlib_pkg.apply_score(Convert.ToInt32(txt_score1.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                    txt_score1.Text = Convert.ToString(out_score.value);
                 }
                 else
-                    if (rad_sel3.Checked)
+                    if (rad_sel2.Checked)
                     {
-                        dartlib_pkg.apply_score(Convert.ToInt32(txt_score3.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                        txt_score3.Text = Convert.ToString(out_score.value);
+                        dartlib_pkg.apply_score(Convert.ToInt32(txt_score2.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                        txt_score2.Text = Convert.ToString(out_score.value);
                     }
                     else
-                        if (rad_sel4.Checked)
+                        if (rad_sel3.Checked)
                         {
-                            dartlib_pkg.apply_score(Convert.ToInt32(txt_score4.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                            txt_score4.Text = Convert.ToString(out_score.value);
+                            dartlib_pkg.apply_score(Convert.ToInt32(txt_score3.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                            txt_score3.Text = Convert.ToString(out_score.value);
                         }
+                        else
+                            if (rad_sel4.Checked)
+                            {
+                                dartlib_pkg.apply_score(Convert.ToInt32(txt_score4.Text), Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                                txt_score4.Text = Convert.ToString(out_score.value);
+                            }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                // A score box or the total that holds no number is not applied, and Undo is
+                // left as it was.
+                MessageBox.Show("Please enter a number.", "DartScore - Note");
+                return;
+            }
             // The hint is refreshed after the new score is written back, so it reflects the
             // updated total.
             refresh();
@@ -280,6 +297,8 @@ namespace DartScore
                 txt_score2.Text = "501";
                 txt_score3.Text = "501";
                 txt_score4.Text = "501";
+                // The last throw belongs to the old scores, so it can no longer be undone.
+                mnu_Undo.Enabled = false;
                 return;
             }
         }
@@ -293,29 +312,37 @@ namespace DartScore
         {
             dartlib.integertype out_score = new dartlib.integertype();
             dartlib.stringtype txt = new dartlib.stringtype();
-            if (rad_sel1.Checked)
+            try
             {
-                dartlib_pkg.apply_score(Convert.ToInt32(txt_score1.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                txt_score1.Text = Convert.ToString(out_score.value);
-            }
-            else
-                if (rad_sel2.Checked)
+                if (rad_sel1.Checked)
                 {
-                    dartlib_pkg.apply_score(Convert.ToInt32(txt_score2.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                    txt_score2.Text = Convert.ToString(out_score.value);
+                    dartlib_pkg.apply_score(Convert.ToInt32(txt_score1.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                    txt_score1.Text = Convert.ToString(out_score.value);
                 }
                 else
-                    if (rad_sel3.Checked)
+                    if (rad_sel2.Checked)
                     {
-                        dartlib_pkg.apply_score(Convert.ToInt32(txt_score3.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                        txt_score3.Text = Convert.ToString(out_score.value);
+                        dartlib_pkg.apply_score(Convert.ToInt32(txt_score2.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                        txt_score2.Text = Convert.ToString(out_score.value);
                     }
                     else
-                        if (rad_sel4.Checked)
+                        if (rad_sel3.Checked)
                         {
-                            dartlib_pkg.apply_score(Convert.ToInt32(txt_score4.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
-                            txt_score4.Text = Convert.ToString(out_score.value);
+                            dartlib_pkg.apply_score(Convert.ToInt32(txt_score3.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                            txt_score3.Text = Convert.ToString(out_score.value);
                         }
+                        else
+                            if (rad_sel4.Checked)
+                            {
+                                dartlib_pkg.apply_score(Convert.ToInt32(txt_score4.Text), -Convert.ToInt32(txt_score.Text), rad_double.Checked, out_score, txt);
+                                txt_score4.Text = Convert.ToString(out_score.value);
+                            }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("Please enter a number.", "DartScore - Note");
+                return;
+            }
             refresh();
             mnu_Undo.Enabled = false;
         }
@@ -330,6 +357,9 @@ namespace DartScore
             // In case the user just updated names.txt, try to read it
             string txt = "\\Program Files\\DartScore\\names.txt";
             dartlib_pkg.set_name(txt_Name1, txt, 1);
+            dartlib_pkg.set_name(txt_Name2, txt, 2);
+            dartlib_pkg.set_name(txt_Name3, txt, 3);
+            dartlib_pkg.set_name(txt_Name4, txt, 4);
         }
 
         private void txt_Name4_TextChanged(object sender, EventArgs e)
