@@ -12,7 +12,7 @@ public sealed class dartlib_pkg {
    // The loaded bitmap is kept in the static img field as well as being shown in the picture box.
    img = new System.Drawing.Bitmap(filename);
    if (@object == null) throw new mgnat.adalib.constraint_error ("dartlib.adb:50");
-   @object.Image = ((System.Drawing.Image)img);
+   @object.Image = img;
   }
 
   public static void set_name (System.Windows.Forms.TextBox @object,string filename,int line){
@@ -24,10 +24,9 @@ public sealed class dartlib_pkg {
   }
 
   public static void apply_score (int cur_score,int dart_score,bool @double,dartlib.integertype new_score,dartlib.stringtype comment){
-   bool Double = @double;
    // A dart counts as a finish only when it is a double and leaves exactly zero. For example, 40
    // minus a double 20 (40) gives "-- FINISHED --".
-   if ((Double && (checked(cur_score - dart_score) == 0))) {
+   if ((@double && (checked(cur_score - dart_score) == 0))) {
     new_score.value = 0;
     {
      byte[] tmp=new byte [14];
@@ -57,20 +56,20 @@ public sealed class dartlib_pkg {
   /// </summary>
   public static dartlib.stringtype calculate_remain (int score){
    dartlib.stringtype _result;
-   __AR_calculate_remain1 _parent=new __AR_calculate_remain1();
+   __AR_calculate_remain1 frame=new __AR_calculate_remain1();
    _result = new dartlib.stringtype ();
    stringtypeIP (_result);
-   bool b_1 = false;
+   bool advanced = false;
    // Every slot starts invalid, so the printed image includes only the darts that a pass set up.
-   _parent.throws = new dartlib.calculate_remain.throw_record[]
+   frame.throws = new dartlib.calculate_remain.throw_record[]
               {new dartlib.calculate_remain.throw_record {valid = false, bull = false, @throw = 1, factor = 1},
                new dartlib.calculate_remain.throw_record {valid = false, bull = false, @throw = 1, factor = 1},
                new dartlib.calculate_remain.throw_record {valid = false, bull = false, @throw = 1, factor = 1}};
    dartlib.calculate_remain.candidate_record candidate = new dartlib.calculate_remain.candidate_record ();
-   _parent.calculate_remain_candidate_recordIP (candidate);
-   _parent.score = score;
+   frame.calculate_remain_candidate_recordIP (candidate);
+   frame.score = score;
    int nbrOfThrows;
-   int t_1;
+   int dart;
    bool stop = false;
    if (score == 0) {
     {
@@ -86,63 +85,59 @@ public sealed class dartlib_pkg {
     }
    } else {
     // Tries one dart, then two, then three, so a shorter finish is found before a longer one.
-    for (nbrOfThrows =1; 1 <= 3 ? nbrOfThrows <= 3
-							: nbrOfThrows >= 3; 
-      nbrOfThrows += 1) {
+    for (nbrOfThrows = 1; nbrOfThrows <= 3; nbrOfThrows++) {
      // throws[0] is the finishing dart. It starts at double bull, and its value steps downward.
      // Any earlier darts start at single 1.
-     for (t_1 =1; 1 <= nbrOfThrows ? t_1 <= nbrOfThrows
-							: t_1 >= nbrOfThrows; 
-      t_1 += 1) {
-      _parent.calculate_remain_init_throw (_parent.throws[checked(t_1 - 1)],t_1 == 1);
+     for (dart = 1; dart <= nbrOfThrows; dart++) {
+      frame.calculate_remain_init_throw (frame.throws[checked(dart - 1)],dart == 1);
      }
      // The starting combination itself is checked, because the loop below advances before testing.
      // For example, a score of 50 is found here as a double bull.
-     if (_parent.calculate_remain_can_finish (_parent.throws) &&  !(candidate.found)) 
+     if (frame.calculate_remain_can_finish (frame.throws) &&  !(candidate.found)) 
       dartlib.calculate_remain.candidate_record._deep_copy (candidate,
         new dartlib.calculate_remain.candidate_record {
                   found = true,
-                  throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy (null, 0, _parent.throws, _parent.throws.Length, 0)});
+                  throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy (null, 0, frame.throws, frame.throws.Length, 0)});
      // This works like an odometer. throws[0] moves fastest. When it runs out, throws[1] advances
      // and throws[0] is reset, and the same happens between throws[2] and throws[1]. The loop ends
      // when the highest dart in use runs out.
      while (true)
      {
-      mgnat.adalib.Int t_2 = new mgnat.adalib.Int();
-      _parent.calculate_remain_next_throw (_parent.throws[0], true, t_2);
-      b_1 = t_2.all != 0;
-      if ( !(b_1)) {
+      mgnat.adalib.Int finisher_advanced = new mgnat.adalib.Int();
+      frame.calculate_remain_next_throw (frame.throws[0], true, finisher_advanced);
+      advanced = finisher_advanced.all != 0;
+      if ( !(advanced)) {
        if (nbrOfThrows > 1) {
-        mgnat.adalib.Int t_3 = new mgnat.adalib.Int();
-        _parent.calculate_remain_next_throw (_parent.throws[1], false, t_3);
-        b_1 = t_3.all != 0;
-        _parent.calculate_remain_init_throw (_parent.throws[0], true);
-        if ( !(b_1)) {
+        mgnat.adalib.Int second_advanced = new mgnat.adalib.Int();
+        frame.calculate_remain_next_throw (frame.throws[1], false, second_advanced);
+        advanced = second_advanced.all != 0;
+        frame.calculate_remain_init_throw (frame.throws[0], true);
+        if ( !(advanced)) {
          if (nbrOfThrows > 2) {
-          mgnat.adalib.Int t_4 = new mgnat.adalib.Int();
-          _parent.calculate_remain_next_throw (_parent.throws[2], false, t_4);
-          b_1 = t_4.all != 0;
-          _parent.calculate_remain_init_throw (_parent.throws[1], false);
-          if ( !(b_1)) break;
+          mgnat.adalib.Int third_advanced = new mgnat.adalib.Int();
+          frame.calculate_remain_next_throw (frame.throws[2], false, third_advanced);
+          advanced = third_advanced.all != 0;
+          frame.calculate_remain_init_throw (frame.throws[1], false);
+          if ( !(advanced)) break;
          } else break;
         }
        } else break;
       }
       // The first finish found is kept. Later finishes replace it only if their last dart is worth
       // 40, which is double 20.
-      if (_parent.calculate_remain_can_finish (_parent.throws)) {
+      if (frame.calculate_remain_can_finish (frame.throws)) {
        if ( !(candidate.found)) 
         dartlib.calculate_remain.candidate_record._deep_copy (candidate,
           new dartlib.calculate_remain.candidate_record {
                     found = true,
-                    throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy (null, 0, _parent.throws, _parent.throws.Length, 0)});
-       else  if (_parent.calculate_remain_value (_parent.throws[0]) == 40) {
+                    throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy (null, 0, frame.throws, frame.throws.Length, 0)});
+       else  if (frame.calculate_remain_value (frame.throws[0]) == 40) {
         dartlib.calculate_remain.candidate_record._deep_copy (candidate,
           new dartlib.calculate_remain.candidate_record {
                     found = true,
-                    throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy (null, 0, _parent.throws, _parent.throws.Length, 0)});
+                    throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy (null, 0, frame.throws, frame.throws.Length, 0)});
         // A double 20 finish set up by a double on the previous dart ends the whole search.
-        if (_parent.throws[1].factor == 2) {
+        if (frame.throws[1].factor == 2) {
          stop = true;
          break;
         }
@@ -153,7 +148,7 @@ public sealed class dartlib_pkg {
     }
     // A candidate found in any pass is printed. Only an empty search gives "No finish".
     if (candidate.found) {
-     _result.value = mgnat.adalib.GNAT_libc.to_string_with_null (_parent.calculate_remain_image__2 (candidate.throws));
+     _result.value = mgnat.adalib.GNAT_libc.to_string_with_null (frame.calculate_remain_image__2 (candidate.throws));
     } else {
      {
       byte[] tmp=new byte [9];
@@ -223,35 +218,25 @@ public sealed class dartlib_pkg {
    /// formatted as the letter followed by "bull", for example "sbull" or "dbull".
    /// </summary>
    public byte[] calculate_remain_image (dartlib.calculate_remain.throw_record rec){
-    __AR_calculate_remain_image2 _parent = new __AR_calculate_remain_image2();
-    _parent.__AR_Link = this;
+    __AR_calculate_remain_image2 frame = new __AR_calculate_remain_image2();
+    frame.__AR_Link = this;
     if (rec.bull) {
      byte[] begin = new byte[5];
-     byte[] factor_text = new byte[]{_parent.calculate_remain_image_factor_image (rec.factor)};
+     byte[] factor_text = new byte[]{frame.calculate_remain_image_factor_image (rec.factor)};
      byte[] bull_text = new byte[4];
      mgnat.adalib.GNAT_libc.getBytes ("bull",0,4,bull_text,0);
      // begin is sized to exactly 1 + 4 bytes, one letter plus "bull".
      system.concat_2_pkg.str_concat_2(begin,1,5,factor_text,1,1,bull_text,1,4);
-     byte[] begin_1 = new byte[begin.Length];
-     System.Array.Copy(begin, 0, begin_1, 0, begin_1.Length);
-     return begin_1;
+     return begin;
     }
-    byte[] throw_image = _parent.calculate_remain_image_throw_image (rec.@throw);
-    mgnat.adalib.standard.access_string throw_str = new mgnat.adalib.standard.access_string();
-    throw_str.last = throw_image.Length;
-    throw_str.first = 1;
-    throw_str.all = throw_image;
-    {
-     int length = checked(1 + throw_str.all.Length);
-     byte[] _out = new byte[length];
-     system.concat_2_pkg.str_concat_2(
-							  _out,1,length,
-							  new byte[]{_parent.calculate_remain_image_factor_image (rec.factor)},1,1,
-							  throw_str.all,throw_str.first,throw_str.last);
-     byte[] _out_1 = new byte[_out.Length];
-     System.Array.Copy(_out, 0, _out_1, 0, _out_1.Length);
-     return _out_1;
-    }
+    byte[] throw_image = frame.calculate_remain_image_throw_image (rec.@throw);
+    int length = checked(1 + throw_image.Length);
+    byte[] _out = new byte[length];
+    system.concat_2_pkg.str_concat_2(
+							 _out,1,length,
+							 new byte[]{frame.calculate_remain_image_factor_image (rec.factor)},1,1,
+							 throw_image,1,throw_image.Length);
+    return _out;
    }
 
    /// <summary>
@@ -303,23 +288,23 @@ public sealed class dartlib_pkg {
        rec.@throw =  20;
        next_ok.all = 1;
       } else if (rec.@throw > 1) {
-       int t_5 = checked(rec.@throw - 1);
-       if ( !(t_5 >= 1 && t_5 <= 20)) throw new mgnat.adalib.constraint_error ("dartlib.adb:224");
-       rec.@throw = t_5;
+       int lower = checked(rec.@throw - 1);
+       if ( !(lower >= 1 && lower <= 20)) throw new mgnat.adalib.constraint_error ("dartlib.adb:224");
+       rec.@throw = lower;
        next_ok.all = 1;
       }
      } else if (rec.@throw < 20) {
-      int t_7 = checked(rec.@throw + 1);
-      if ( !(t_7 >= 1 && t_7 <= 20)) throw new mgnat.adalib.constraint_error ("dartlib.adb:232");
-      rec.@throw = t_7;
+      int higher = checked(rec.@throw + 1);
+      if ( !(higher >= 1 && higher <= 20)) throw new mgnat.adalib.constraint_error ("dartlib.adb:232");
+      rec.@throw = higher;
       next_ok.all = 1;
      } else if (((rec.@throw == 20) && (rec.factor < 3) && !rec.bull)) {
       rec.bull = true;
       next_ok.all = 1;
      } else if (rec.factor < 3) {
-      int t_9 = checked(rec.factor + 1);
-      if ( !(t_9 >= 1 && t_9 <= 3)) throw new mgnat.adalib.constraint_error ("dartlib.adb:241");
-      rec.factor = t_9;
+      int next_factor = checked(rec.factor + 1);
+      if ( !(next_factor >= 1 && next_factor <= 3)) throw new mgnat.adalib.constraint_error ("dartlib.adb:241");
+      rec.factor = next_factor;
       rec.@throw = 1;
       rec.bull = false;
       next_ok.all = 1;
@@ -328,9 +313,9 @@ public sealed class dartlib_pkg {
    }
 
    public byte[] calculate_remain_image__2 (dartlib.calculate_remain.throw_record[] arr){
-    __AR_calculate_remain_image__23 _parent=new __AR_calculate_remain_image__23();
-    _parent.__AR_Link = this;
-    _parent.F51b = null;
+    __AR_calculate_remain_image__23 frame=new __AR_calculate_remain_image__23();
+    frame.__AR_Link = this;
+    frame.finalization_list = null;
     byte[] _result;
     try {
      ada.strings.unbounded.unbounded_string text = new ada.strings.unbounded.unbounded_string();
@@ -348,32 +333,30 @@ public sealed class dartlib_pkg {
      system.standard_library_pkg.abort_undefer_direct();
      // Walks the array backwards so the finishing dart, throws[0], is written last. For example:
      // "t20, t20, dbull".
-     for (int j_2 = 3; j_2 >= 1; j_2--) {
+     for (int dart = 3; dart >= 1; dart--) {
       // Unused dart slots are invalid and are skipped. The separator goes only between printed
       // darts.
-      if (arr[checked(j_2 - 1)].valid) {
+      if (arr[checked(dart - 1)].valid) {
        if (ada.strings.unbounded.unbounded_string.__n48884627fe67e4003717d76f (text) > 0) {
         byte[] separator = new byte[2];
         mgnat.adalib.GNAT_libc.getBytes (", ",0,2,separator,0);
         ada.strings.unbounded.unbounded_string.__n0661102a2c50fcd78e87b7e8 (text, separator, 1, 2);
        }
-       byte[] image = calculate_remain_image (arr[checked(j_2 - 1)]);
+       byte[] image = calculate_remain_image (arr[checked(dart - 1)]);
        ada.strings.unbounded.unbounded_string.__n0661102a2c50fcd78e87b7e8 (text, image, 1, image.Length);
       }
      }
      byte[] str = ada.strings.unbounded.unbounded_string.__na1e13f2f1571071a76901653 (text);
-     byte[] tmp = new byte [str.Length];
-     System.Array.Copy(str, 0, tmp, 0, tmp.Length);
-     _parent.calculate_remain_image__2__clean();
-     _result = tmp;
+     frame.calculate_remain_image__2__clean();
+     _result = str;
     } catch (System.Exception e) 
      {
      system.soft_links_pkg.update_exception.Invoke((object)e);
      mgnat.adalib.Acc saved_occurrence = new mgnat.adalib.Acc ();
      ada.exceptions_pkg.save_occurrence (saved_occurrence,(object)system.soft_links_pkg.get_current_excep.Invoke().all);
-     _parent.calculate_remain_image__2__clean();
+     frame.calculate_remain_image__2__clean();
      mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer (saved_occurrence.all);
-     _parent.calculate_remain_image__2__clean();
+     frame.calculate_remain_image__2__clean();
      throw new mgnat.adalib.program_error();
     }
     return _result;
@@ -386,10 +369,8 @@ public sealed class dartlib_pkg {
    public bool calculate_remain_can_finish (dartlib.calculate_remain.throw_record[] arr){
     int score_cur = 0;
     if (arr[0].factor == 2) {
-     for (int j_1 =1; 1 <= 3 ? j_1 <= 3
-			: j_1 >= 3; 
-      j_1 += 1) {
-      if (arr[checked(j_1 - 1)].valid) score_cur = checked(score_cur + calculate_remain_value (arr[j_1 - 1]));
+     for (int dart = 1; dart <= 3; dart++) {
+      if (arr[checked(dart - 1)].valid) score_cur = checked(score_cur + calculate_remain_value (arr[dart - 1]));
      }
      return score_cur == score;
     }
@@ -403,12 +384,12 @@ public sealed class dartlib_pkg {
     byte[] s = new byte [11];
     mgnat.adalib.Int length = new mgnat.adalib.Int();
     system.img_int_pkg.image_integer (val,s,1,11,length);
-    int tmp = length.all;
-    byte[] result_1 = new byte[tmp < 0 ? 0 : tmp];
+    int image_length = length.all;
+    byte[] result_1 = new byte[image_length < 0 ? 0 : image_length];
     System.Array.Copy(s, 0, result_1, 0, result_1.Length);
     // The integer image starts with a sign position, which is a space for these nonnegative
     // values. That first character is dropped, so 20 becomes "20" rather than " 20".
-    int rest = checked(tmp - 1);
+    int rest = checked(image_length - 1);
     byte[] result_2 = new byte [rest < 0 ? 0 : rest];
     System.Array.Copy(result_1, 1, result_2, 0, result_2.Length);
     return result_2;
@@ -420,18 +401,18 @@ public sealed class dartlib_pkg {
    public byte calculate_remain_image_factor_image (int val){
     if ( !(val >= 1 && val <= 3))
      throw new mgnat.adalib.constraint_error ("dartlib.adb:163");
-    if (val == 1) return ((byte)115);
-    else if (val == 2) return ((byte)100); else return ((byte)116);
+    if (val == 1) return (byte)'s';
+    else if (val == 2) return (byte)'d'; else return (byte)'t';
    }
   }
 
   [System.Serializable]
   public sealed class __AR_calculate_remain_image__23 : mgnat.adalib.Ada_AR {
-    public system.finalization_root.root_controlled F51b;
+    public system.finalization_root.root_controlled finalization_list;
 
     public void calculate_remain_image__2__clean (){
      system.soft_links_pkg.abort_defer.Invoke();
-     system.finalization_implementation_pkg.finalize_list (F51b);
+     system.finalization_implementation_pkg.finalize_list (finalization_list);
      system.soft_links_pkg.abort_undefer.Invoke();
     }
   }

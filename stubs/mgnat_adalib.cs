@@ -87,14 +87,3 @@ namespace mgnat.adalib {
     }
   }
 }
-
-namespace mgnat.adalib.standard {
-  /// <summary>
-  /// An access to a String: the characters with their first and last bounds.
-  /// </summary>
-  [Serializable] public class access_string {
-    public byte[] all;
-    public int first;
-    public int last;
-  }
-}
