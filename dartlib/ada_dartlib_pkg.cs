@@ -551,10 +551,6 @@ public sealed class ada_dartlib_pkg {
     /// each unit must come after the units it depends on.
     /// </summary>
     public static void adainit() {
-        // Fixed true value used in every XOR test below, so "flag ^ E1" is true exactly when the
-        // flag is false.
-        bool E1 = true;
-
         // Runtime options are written before any unit is set up, since the handler and the units
         // below read them. -1 in the priority, time slice and stack size fields, and a space in
         // the policy fields, stand for "not specified".
@@ -580,25 +576,25 @@ public sealed class ada_dartlib_pkg {
         // Install the handler only once; the installed flag lets a repeated adainit skip it.
         if (mgnat.adalib.GNAT_libc.__gnat_handler_installed == 0) mgnat.adalib.GNAT_libc.__gnat_install_handler();
 
-        // Each unit is elaborated at most once: its flag is false until it has been set up, and
-        // XOR with E1 (always true) is just "flag is false", so calling adainit a second time
-        // skips units that finished and only runs the ones still unmarked.
-        if (ada_pkg.ada_E ^ E1) {
+        // Each unit is elaborated at most once: its flag is false until it has been set up, so
+        // calling adainit a second time skips units that finished and only runs the ones still
+        // unmarked.
+        if (!ada_pkg.ada_E) {
             ada_pkg._elabs();
             ada_pkg.ada_E = true;
         }
 
-        if (ada.characters_pkg.ada__characters_E ^ E1) {
+        if (!ada.characters_pkg.ada__characters_E) {
             ada.characters_pkg._elabs();
             ada.characters_pkg.ada__characters_E = true;
         }
 
-        if (ada.characters.latin_1_pkg.ada__characters__latin_1_E ^ E1) {
+        if (!ada.characters.latin_1_pkg.ada__characters__latin_1_E) {
             ada.characters.latin_1_pkg._elabs();
             ada.characters.latin_1_pkg.ada__characters__latin_1_E = true;
         }
 
-        if (ada.strings_pkg.ada__strings_E ^ E1) {
+        if (!ada.strings_pkg.ada__strings_E) {
             ada.strings_pkg._elabs();
             ada.strings_pkg.ada__strings_E = true;
         }
@@ -606,49 +602,49 @@ public sealed class ada_dartlib_pkg {
         // Here only the spec part runs and the flag stays false, so the later body step for this
         // unit still passes its test; setting the flag here would make the body step further down
         // be skipped.
-        if (ada.strings.maps_pkg.ada__strings__maps_E ^ E1) {
+        if (!ada.strings.maps_pkg.ada__strings__maps_E) {
             ada.strings.maps_pkg._elabs();
         }
 
-        if (ada.strings.fixed_pkg.ada__strings__fixed_E ^ E1) {
+        if (!ada.strings.fixed_pkg.ada__strings__fixed_E) {
             ada.strings.fixed_pkg._elabs();
         }
 
-        if (ada.strings.search_pkg.ada__strings__search_E ^ E1) {
+        if (!ada.strings.search_pkg.ada__strings__search_E) {
             ada.strings.search_pkg._elabs();
         }
 
-        if (interfaces_pkg.interfaces_E ^ E1) {
+        if (!interfaces_pkg.interfaces_E) {
             interfaces_pkg._elabs();
             interfaces_pkg.interfaces_E = true;
         }
 
-        if (interfaces.cil_pkg.interfaces__cil_E ^ E1) {
+        if (!interfaces.cil_pkg.interfaces__cil_E) {
             interfaces.cil_pkg._elabs();
             interfaces.cil_pkg.interfaces__cil_E = true;
         }
 
-        if (system_pkg.system_E ^ E1) {
+        if (!system_pkg.system_E) {
             system_pkg._elabs();
             system_pkg.system_E = true;
         }
 
         // Second pass for search: its spec ran earlier but its flag was left false, so this test
         // passes again, the body runs, and only then is the unit marked done.
-        if (ada.strings.search_pkg.ada__strings__search_E ^ E1) {
+        if (!ada.strings.search_pkg.ada__strings__search_E) {
             ada.strings.search_pkg._elabb();
             ada.strings.search_pkg.ada__strings__search_E = true;
         }
 
-        if (ada.exceptions_pkg.ada__exceptions_E ^ E1) {
+        if (!ada.exceptions_pkg.ada__exceptions_E) {
             ada.exceptions_pkg._elabs();
         }
 
-        if (ada.tags_pkg.ada__tags_E ^ E1) {
+        if (!ada.tags_pkg.ada__tags_E) {
             ada.tags_pkg._elabs();
         }
 
-        if (ada.streams_pkg.ada__streams_E ^ E1) {
+        if (!ada.streams_pkg.ada__streams_E) {
             ada.streams_pkg._elabs();
             ada.streams_pkg.ada__streams_E = true;
         }
@@ -656,47 +652,47 @@ public sealed class ada_dartlib_pkg {
         // For units that have both a spec and a body, the pattern is a spec step that leaves the
         // flag false, then a body step on the same test that sets it true; the flag means "body
         // done", not "spec done".
-        if (system.case_util_pkg.system__case_util_E ^ E1) {
+        if (!system.case_util_pkg.system__case_util_E) {
             system.case_util_pkg._elabs();
         }
 
-        if (system.case_util_pkg.system__case_util_E ^ E1) {
+        if (!system.case_util_pkg.system__case_util_E) {
             system.case_util_pkg._elabb();
             system.case_util_pkg.system__case_util_E = true;
         }
 
-        if (system.concat_2_pkg.system__concat_2_E ^ E1) {
+        if (!system.concat_2_pkg.system__concat_2_E) {
             system.concat_2_pkg._elabs();
         }
 
-        if (system.concat_2_pkg.system__concat_2_E ^ E1) {
+        if (!system.concat_2_pkg.system__concat_2_E) {
             system.concat_2_pkg._elabb();
             system.concat_2_pkg.system__concat_2_E = true;
         }
 
-        if (system.img_int_pkg.system__img_int_E ^ E1) {
+        if (!system.img_int_pkg.system__img_int_E) {
             system.img_int_pkg._elabs();
         }
 
-        if (system.img_int_pkg.system__img_int_E ^ E1) {
+        if (!system.img_int_pkg.system__img_int_E) {
             system.img_int_pkg._elabb();
             system.img_int_pkg.system__img_int_E = true;
         }
 
-        if (system.memory_pkg.system__memory_E ^ E1) {
+        if (!system.memory_pkg.system__memory_E) {
             system.memory_pkg._elabs();
         }
 
-        if (system.memory_pkg.system__memory_E ^ E1) {
+        if (!system.memory_pkg.system__memory_E) {
             system.memory_pkg._elabb();
             system.memory_pkg.system__memory_E = true;
         }
 
-        if (system.parameters_pkg.system__parameters_E ^ E1) {
+        if (!system.parameters_pkg.system__parameters_E) {
             system.parameters_pkg._elabs();
         }
 
-        if (system.parameters_pkg.system__parameters_E ^ E1) {
+        if (!system.parameters_pkg.system__parameters_E) {
             system.parameters_pkg._elabb();
             system.parameters_pkg.system__parameters_E = true;
         }
@@ -704,257 +700,242 @@ public sealed class ada_dartlib_pkg {
         // The spec of interfaces.c runs here, but its body waits until after crtl, c_streams and
         // the secondary stack are up; moving the body step earlier changes the order the units
         // rely on.
-        if (interfaces.c_pkg.interfaces__c_E ^ E1) {
+        if (!interfaces.c_pkg.interfaces__c_E) {
             interfaces.c_pkg._elabs();
         }
 
-        if (system.crtl_pkg.system__crtl_E ^ E1) {
+        if (!system.crtl_pkg.system__crtl_E) {
             system.crtl_pkg._elabs();
             system.crtl_pkg.system__crtl_E = true;
         }
 
-        if (interfaces.c_streams_pkg.interfaces__c_streams_E ^ E1) {
+        if (!interfaces.c_streams_pkg.interfaces__c_streams_E) {
             interfaces.c_streams_pkg._elabs();
         }
 
-        if (interfaces.c_streams_pkg.interfaces__c_streams_E ^ E1) {
+        if (!interfaces.c_streams_pkg.interfaces__c_streams_E) {
             interfaces.c_streams_pkg._elabb();
             interfaces.c_streams_pkg.interfaces__c_streams_E = true;
         }
 
-        if (system.secondary_stack_pkg.system__secondary_stack_E ^ E1) {
+        if (!system.secondary_stack_pkg.system__secondary_stack_E) {
             system.secondary_stack_pkg._elabs();
         }
 
-        if (system.secondary_stack_pkg.system__secondary_stack_E ^ E1) {
+        if (!system.secondary_stack_pkg.system__secondary_stack_E) {
             system.secondary_stack_pkg._elabb();
             system.secondary_stack_pkg.system__secondary_stack_E = true;
         }
 
         // Body step for interfaces.c, done only after the units above it in this sequence; its
         // spec ran much earlier with the flag left false.
-        if (interfaces.c_pkg.interfaces__c_E ^ E1) {
+        if (!interfaces.c_pkg.interfaces__c_E) {
             interfaces.c_pkg._elabb();
             interfaces.c_pkg.interfaces__c_E = true;
         }
 
         // Ada.Exceptions gets its body only after the secondary stack and C interfaces are ready,
         // though its spec ran near the top.
-        if (ada.exceptions_pkg.ada__exceptions_E ^ E1) {
+        if (!ada.exceptions_pkg.ada__exceptions_E) {
             ada.exceptions_pkg._elabb();
             ada.exceptions_pkg.ada__exceptions_E = true;
         }
 
-        if (ada.strings.fixed_pkg.ada__strings__fixed_E ^ E1) {
+        if (!ada.strings.fixed_pkg.ada__strings__fixed_E) {
             ada.strings.fixed_pkg._elabb();
             ada.strings.fixed_pkg.ada__strings__fixed_E = true;
         }
 
-        if (ada.strings.maps_pkg.ada__strings__maps_E ^ E1) {
+        if (!ada.strings.maps_pkg.ada__strings__maps_E) {
             ada.strings.maps_pkg._elabb();
             ada.strings.maps_pkg.ada__strings__maps_E = true;
         }
 
         // The standard library spec runs here, but its body waits until storage elements, stack
         // checking and soft links have their bodies done.
-        if (system.standard_library_pkg.system__standard_library_E ^ E1) {
+        if (!system.standard_library_pkg.system__standard_library_E) {
             system.standard_library_pkg._elabs();
         }
 
-        if (system.storage_elements_pkg.system__storage_elements_E ^ E1) {
+        if (!system.storage_elements_pkg.system__storage_elements_E) {
             system.storage_elements_pkg._elabs();
         }
 
-        if (system.storage_elements_pkg.system__storage_elements_E ^ E1) {
+        if (!system.storage_elements_pkg.system__storage_elements_E) {
             system.storage_elements_pkg._elabb();
             system.storage_elements_pkg.system__storage_elements_E = true;
         }
 
-        if (system.stack_checking_pkg.system__stack_checking_E ^ E1) {
+        if (!system.stack_checking_pkg.system__stack_checking_E) {
             system.stack_checking_pkg._elabs();
         }
 
-        if (system.stack_checking_pkg.system__stack_checking_E ^ E1) {
+        if (!system.stack_checking_pkg.system__stack_checking_E) {
             system.stack_checking_pkg._elabb();
             system.stack_checking_pkg.system__stack_checking_E = true;
         }
 
-        if (system.soft_links_pkg.system__soft_links_E ^ E1) {
+        if (!system.soft_links_pkg.system__soft_links_E) {
             system.soft_links_pkg._elabs();
         }
 
-        if (system.soft_links_pkg.system__soft_links_E ^ E1) {
+        if (!system.soft_links_pkg.system__soft_links_E) {
             system.soft_links_pkg._elabb();
             system.soft_links_pkg.system__soft_links_E = true;
         }
 
         // Standard library body: must follow soft links, stack checking and storage elements,
         // which were all finished just above.
-        if (system.standard_library_pkg.system__standard_library_E ^ E1) {
+        if (!system.standard_library_pkg.system__standard_library_E) {
             system.standard_library_pkg._elabb();
             system.standard_library_pkg.system__standard_library_E = true;
         }
 
         // The tags body is held back until the standard library is complete; its spec ran early in
         // the sequence.
-        if (ada.tags_pkg.ada__tags_E ^ E1) {
+        if (!ada.tags_pkg.ada__tags_E) {
             ada.tags_pkg._elabb();
             ada.tags_pkg.ada__tags_E = true;
         }
 
-        if (system.finalization_root_pkg.system__finalization_root_E ^ E1) {
+        if (!system.finalization_root_pkg.system__finalization_root_E) {
             system.finalization_root_pkg._elabs();
         }
 
-        if (system.finalization_root_pkg.system__finalization_root_E ^ E1) {
+        if (!system.finalization_root_pkg.system__finalization_root_E) {
             system.finalization_root_pkg._elabb();
             system.finalization_root_pkg.system__finalization_root_E = true;
         }
 
-        if (system.unsigned_types_pkg.system__unsigned_types_E ^ E1) {
+        if (!system.unsigned_types_pkg.system__unsigned_types_E) {
             system.unsigned_types_pkg._elabs();
             system.unsigned_types_pkg.system__unsigned_types_E = true;
         }
 
-        if (system.stream_attributes_pkg.system__stream_attributes_E ^ E1) {
+        if (!system.stream_attributes_pkg.system__stream_attributes_E) {
             system.stream_attributes_pkg._elabs();
         }
 
-        if (system.stream_attributes_pkg.system__stream_attributes_E ^ E1) {
+        if (!system.stream_attributes_pkg.system__stream_attributes_E) {
             system.stream_attributes_pkg._elabb();
             system.stream_attributes_pkg.system__stream_attributes_E = true;
         }
 
-        if (system.finalization_implementation_pkg.system__finalization_implementation_E ^ E1) {
+        if (!system.finalization_implementation_pkg.system__finalization_implementation_E) {
             system.finalization_implementation_pkg._elabs();
         }
 
-        if (system.finalization_implementation_pkg.system__finalization_implementation_E ^ E1) {
+        if (!system.finalization_implementation_pkg.system__finalization_implementation_E) {
             system.finalization_implementation_pkg._elabb();
             system.finalization_implementation_pkg.system__finalization_implementation_E = true;
         }
 
-        if (ada.finalization_pkg.ada__finalization_E ^ E1) {
+        if (!ada.finalization_pkg.ada__finalization_E) {
             ada.finalization_pkg._elabs();
         }
 
-        if (ada.finalization_pkg.ada__finalization_E ^ E1) {
+        if (!ada.finalization_pkg.ada__finalization_E) {
             ada.finalization_pkg._elabb();
             ada.finalization_pkg.ada__finalization_E = true;
         }
 
-        if (ada.finalization.list_controller_pkg.ada__finalization__list_controller_E ^ E1) {
+        if (!ada.finalization.list_controller_pkg.ada__finalization__list_controller_E) {
             ada.finalization.list_controller_pkg._elabs();
         }
 
-        if (ada.finalization.list_controller_pkg.ada__finalization__list_controller_E ^ E1) {
+        if (!ada.finalization.list_controller_pkg.ada__finalization__list_controller_E) {
             ada.finalization.list_controller_pkg._elabb();
             ada.finalization.list_controller_pkg.ada__finalization__list_controller_E = true;
         }
 
-        if (ada.strings.unbounded_pkg.ada__strings__unbounded_E ^ E1) {
+        if (!ada.strings.unbounded_pkg.ada__strings__unbounded_E) {
             ada.strings.unbounded_pkg._elabs();
         }
 
-        if (ada.strings.unbounded_pkg.ada__strings__unbounded_E ^ E1) {
+        if (!ada.strings.unbounded_pkg.ada__strings__unbounded_E) {
             ada.strings.unbounded_pkg._elabb();
             ada.strings.unbounded_pkg.ada__strings__unbounded_E = true;
         }
 
-        if (system.file_control_block_pkg.system__file_control_block_E ^ E1) {
+        if (!system.file_control_block_pkg.system__file_control_block_E) {
             system.file_control_block_pkg._elabs();
             system.file_control_block_pkg.system__file_control_block_E = true;
         }
 
-        if (system.file_io_pkg.system__file_io_E ^ E1) {
+        if (!system.file_io_pkg.system__file_io_E) {
             system.file_io_pkg._elabs();
         }
 
-        if (system.file_io_pkg.system__file_io_E ^ E1) {
+        if (!system.file_io_pkg.system__file_io_E) {
             system.file_io_pkg._elabb();
             system.file_io_pkg.system__file_io_E = true;
         }
 
-        if (system.wch_con_pkg.system__wch_con_E ^ E1) {
+        if (!system.wch_con_pkg.system__wch_con_E) {
             system.wch_con_pkg._elabs();
         }
 
-        if (system.wch_con_pkg.system__wch_con_E ^ E1) {
+        if (!system.wch_con_pkg.system__wch_con_E) {
             system.wch_con_pkg._elabb();
             system.wch_con_pkg.system__wch_con_E = true;
         }
 
         // The wch_cnv spec runs before text I/O, but its body is held until after wch_jis below;
         // the flag stays false in between so the later step still fires.
-        if (system.wch_cnv_pkg.system__wch_cnv_E ^ E1) {
+        if (!system.wch_cnv_pkg.system__wch_cnv_E) {
             system.wch_cnv_pkg._elabs();
         }
 
-        if (ada.text_io_pkg.ada__text_io_E ^ E1) {
+        if (!ada.text_io_pkg.ada__text_io_E) {
             ada.text_io_pkg._elabs();
         }
 
-        if (ada.text_io_pkg.ada__text_io_E ^ E1) {
+        if (!ada.text_io_pkg.ada__text_io_E) {
             ada.text_io_pkg._elabb();
             ada.text_io_pkg.ada__text_io_E = true;
         }
 
-        if (system.wch_jis_pkg.system__wch_jis_E ^ E1) {
+        if (!system.wch_jis_pkg.system__wch_jis_E) {
             system.wch_jis_pkg._elabs();
         }
 
-        if (system.wch_jis_pkg.system__wch_jis_E ^ E1) {
+        if (!system.wch_jis_pkg.system__wch_jis_E) {
             system.wch_jis_pkg._elabb();
             system.wch_jis_pkg.system__wch_jis_E = true;
         }
 
         // wch_cnv body, placed after wch_jis is complete; this is the second half of the step
         // whose spec ran before text I/O.
-        if (system.wch_cnv_pkg.system__wch_cnv_E ^ E1) {
+        if (!system.wch_cnv_pkg.system__wch_cnv_E) {
             system.wch_cnv_pkg._elabb();
             system.wch_cnv_pkg.system__wch_cnv_E = true;
         }
 
-        if (cil_types_pkg.cil_types_E ^ E1) {
+        if (!cil_types_pkg.cil_types_E) {
             cil_types_pkg._elabs();
             cil_types_pkg.cil_types_E = true;
         }
 
         // The library's own unit comes last so every runtime unit it may use is set up first; spec
         // then body, in the same two-step pattern.
-        if (dartlib_pkg.dartlib_E ^ E1) {
+        if (!dartlib_pkg.dartlib_E) {
             dartlib_pkg._elabs();
         }
 
-        if (dartlib_pkg.dartlib_E ^ E1) {
+        if (!dartlib_pkg.dartlib_E) {
             dartlib_pkg._elabb();
             dartlib_pkg.dartlib_E = true;
         }
     }
 
     /// <summary>
-    /// Makes the two option tables. Both sources are empty, so each table ends up as an empty
-    /// array, which fits the zero counts set in adainit.
+    /// Makes the two option tables, each an empty array, which fits the zero counts set in
+    /// adainit.
     /// </summary>
     public static void _elabb() {
-        {
-            // The copy length comes from dst, which is as long as the new table, so the copy
-            // always stays in bounds; with length 0 it copies nothing.
-            byte[] dst = new byte[0];
-            byte[] src = new byte[0];
-
-            // A new array each call, so a later call swaps in a fresh table and does not change
-            // one the runtime already holds.
-            local_priority_specific_dispatching = new byte[dst.Length];
-            System.Array.Copy(src, 0, dst, 0, dst.Length);
-        }
-        {
-            // Same empty-table setup as above, for the interrupt state table.
-            byte[] dst = new byte[0];
-            byte[] src = new byte[0];
-
-            local_interrupt_states = new byte[dst.Length];
-            System.Array.Copy(src, 0, dst, 0, dst.Length);
-        }
+        // A new array each call, so a later call swaps in a fresh table and does not change one
+        // the runtime already holds.
+        local_priority_specific_dispatching = new byte[0];
+        local_interrupt_states = new byte[0];
     }
 }
